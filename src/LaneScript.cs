@@ -11,6 +11,7 @@ public class LaneScript : MonoBehaviour
 
 	void Start()
     {
+        lanes = laneContainer;
     }
 	
 	void Update ()
