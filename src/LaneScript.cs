@@ -33,7 +33,7 @@ public class LaneScript : MonoBehaviour
         // Subtracting the container's local y offsets its scroll, so the note always appears at
         // viewportTop in view.
         Vector3 pos = new Vector3(0f, -lanes.transform.localPosition.y + viewportTop); //key position
-        GameObject key = Instantiate(keyPrefab, pos, new Quaternion(), lane.transform);
+        GameObject key = Instantiate(keyPrefab, pos, Quaternion.identity, lane.transform);
 
         // Instantiate places the object using pos as a world position; setting localPosition
         // afterwards makes pos relative to the lane instead.
@@ -46,7 +46,7 @@ public class LaneScript : MonoBehaviour
         GameObject lane = lanes.transform.Find("LaneS").gameObject;
         
         Vector3 pos = new Vector3(0f, -lanes.transform.localPosition.y + viewportTop); //scratch position;
-        GameObject scratch = Instantiate(this.scratch, pos, new Quaternion(), lane.transform);
+        GameObject scratch = Instantiate(this.scratch, pos, Quaternion.identity, lane.transform);
 
         scratch.transform.localPosition = pos;
         return scratch;

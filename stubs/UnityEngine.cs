@@ -9,7 +9,7 @@ namespace UnityEngine
         public Vector3(float x, float y) { this.x = x; this.y = y; }
     }
 
-    public struct Quaternion { }
+    public struct Quaternion { public static Quaternion identity; }
 
     public class Object
     {
